@@ -75,10 +75,7 @@ namespace SII.SII_Print
 
 		public int Connect(string portName)
 		{
-			if (m_Client != null) {
-				m_Client.Close();
-				m_Client = null;
-			}
+			Disconnect();	// a Connect while connected replaces the old link
 			try {
 				string[] address = Environment.GetEnvironmentVariable(portName.TrimEnd(':')).Split(':');
 				m_Client = new TcpClient(address[0], int.Parse(address[1]));
