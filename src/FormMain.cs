@@ -206,7 +206,7 @@ namespace Sample_S245
 			msgIcon = MessageBoxIcon.Warning;
 
 			String file_name = "";						// ファイル名
-			openFileDialog1.Filter = "Text Files|*.txt|Binary Files|*.bin,*.dat|Bitmap Files|*.bmp|All Files|*.*||";
+			openFileDialog1.Filter = "Text Files|*.txt|Binary Files|*.bin;*.dat|Bitmap Files|*.bmp|All Files|*.*||";
 
 			if (openFileDialog1.ShowDialog() == DialogResult.OK) {
 				file_name = openFileDialog1.FileName;
